@@ -144,7 +144,6 @@ namespace TS_FMOD_V2_Config_Manager.Tests
         public void StartEngineStartsEveryEventButTheShortestWithTheSliderValues()
         {
             var page = EngineWithBank();
-            FmodLines();
             Find<Guna2Button>(page, "button_startEngine").PerformClick();
             string[] started = { "volume = 1", "start", "play = 1", "rpm = 200", "load = 0", "brake = 0" };
             Assert.Equal(started.Select(call => "FMOD: event:/low " + call).Concat(started.Select(call => "FMOD: event:/high " + call)), FmodLines());
