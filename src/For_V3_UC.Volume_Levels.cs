@@ -73,6 +73,18 @@ namespace TS_FMOD_V2_Config_Manager.Pages
                 string ETS_f = root.GetProperty("ETS2_LOCATION").GetString();
                 string ATS_f = root.GetProperty("ATS_LOCATION").GetString();
 
+                // All sliders are turned off first, so a game whose file can't be read or parsed
+                // leaves none of them writing.
+                slider_master.Enabled = false;
+                slider_navi.Enabled = false;
+                slider_music.Enabled = false;
+                slider_eng.Enabled = false;
+                slider_exh.Enabled = false;
+                slider_tur.Enabled = false;
+                slider_eff.Enabled = false;
+                slider_int.Enabled = false;
+                slider_cabineng.Enabled = false;
+
                 string game = "";
                 if (comboBox_game.Text == "Euro Truck Simulator 2")
                 {
@@ -89,23 +101,23 @@ namespace TS_FMOD_V2_Config_Manager.Pages
                 }
                 else
                 {
-                    // Any text that is not one of the two game names turns all sliders off and
+                    // Any text that is not one of the two game names leaves all sliders off and
                     // returns early. The path and the loaded levels from an earlier pick stay as
                     // they were.
-                    slider_master.Enabled = false;
-                    slider_navi.Enabled = false;
-                    slider_music.Enabled = false;
-                    slider_eng.Enabled = false;
-                    slider_exh.Enabled = false;
-                    slider_tur.Enabled = false;
-                    slider_eff.Enabled = false;
-                    slider_int.Enabled = false;
-                    slider_cabineng.Enabled = false;
                     return;
                 }
 
+                // This must run before the slider values are set below. Setting a slider's Value
+                // raises its ValueChanged handler, which writes into soundLevels.
+                soundLevels = JObject.Parse(game);
+
+                // The file stores fractions and the sliders show whole percents. For example, 0.8
+                // in the file becomes 80 on the slider. Each is rounded to a whole percent,
+                // as a stored 0.53 times 100 comes out just under 53 in float.
+                float master = (float)Math.Round((float)soundLevels["Master"] * 100), navi = (float)Math.Round((float)soundLevels["Navigation"] * 100), musicMenu = (float)Math.Round((float)soundLevels["Menu_Music"] * 100), truckEngine = (float)Math.Round((float)soundLevels["Truck"]["Engine"] * 100), truckExhaust = (float)Math.Round((float)soundLevels["Truck"]["Exhaust"] * 100), truckTurbo = (float)Math.Round((float)soundLevels["Truck"]["Turbo"] * 100), truckEffects = (float)Math.Round((float)soundLevels["Truck"]["Effects"] * 100), cabinInterior = (float)Math.Round((float)soundLevels["Interior"]["Interior_Sounds"] * 100), cabinEngine = (float)Math.Round((float)soundLevels["Interior"]["Engine_Volume_When_Windows_Closed"] * 100);
+
                 // Sliders start disabled in the designer. They are enabled here only after a
-                // game's file has been read.
+                // game's file has been read and every level taken from it.
                 slider_master.Enabled = true;
                 slider_navi.Enabled = true;
                 slider_music.Enabled = true;
@@ -116,14 +128,6 @@ namespace TS_FMOD_V2_Config_Manager.Pages
                 slider_int.Enabled = true;
                 slider_cabineng.Enabled = true;
 
-                // This must run before the slider values are set below. Setting a slider's Value
-                // raises its ValueChanged handler, which writes into soundLevels.
-                soundLevels = JObject.Parse(game);
-
-                // The file stores fractions and the sliders show whole percents. For example, 0.8
-                // in the file becomes 80 on the slider. Later the cast to int cuts off any
-                // fraction rather than rounding.
-                float master = ((float)soundLevels["Master"] * 100), navi = ((float)soundLevels["Navigation"] * 100), musicMenu = ((float)soundLevels["Menu_Music"] * 100), truckEngine = ((float)soundLevels["Truck"]["Engine"] * 100), truckExhaust = ((float)soundLevels["Truck"]["Exhaust"] * 100), truckTurbo = ((float)soundLevels["Truck"]["Turbo"] * 100), truckEffects = ((float)soundLevels["Truck"]["Effects"] * 100), cabinInterior = ((float)soundLevels["Interior"]["Interior_Sounds"] * 100), cabinEngine = ((float)soundLevels["Interior"]["Engine_Volume_When_Windows_Closed"] * 100);
                 // These checks are made in case the values get larger than 100% somehow. If you did encounter a bug of this kind, please contact me asap!
                 if (master > 100) { master = 100; };
                 // The same upper clamp is applied to each value. For example, a stored 1.3 becomes
@@ -148,7 +152,7 @@ namespace TS_FMOD_V2_Config_Manager.Pages
                 slider_eff.Value = ((int)truckEffects);
                 slider_int.Value = ((int)cabinInterior);
                 slider_cabineng.Value = ((int)cabinEngine);
-                // The labels take the same truncated int as the sliders, so the label text and the
+                // The labels take the same int as the sliders, so the label text and the
                 // thumb position agree.
                 label_master.Text = ((int)master) + "%";
                 label_navi.Text = ((int)navi) + "%";

@@ -173,7 +173,7 @@ namespace TS_FMOD_V2_Config_Manager.Tests
 
         private UC_VolumeLevels VolumeLevels()
         {
-            string levels = "{'Master': 0.8, 'Navigation': 1.3, 'Menu_Music': 0.3, "
+            string levels = "{'Master': 0.8, 'Navigation': 1.3, 'Menu_Music': 0.53, "
                 + "'Truck': {'Engine': 1.0, 'Exhaust': 0.9, 'Turbo': 0.7, 'Effects': 0.5}, "
                 + "'Interior': {'Interior_Sounds': 0.75, 'Engine_Volume_When_Windows_Closed': 0.4}}";
             File.WriteAllText(Path.Combine(root, "ETS2", "sound_levels.txt"), JObject.Parse(levels).ToString());
@@ -188,7 +188,7 @@ namespace TS_FMOD_V2_Config_Manager.Tests
             var game = Find<ComboBox>(page, "comboBox_game");
             game.SelectedIndex = 0;
             var sliders = page.Controls.OfType<Guna2TrackBar>().ToArray();
-            Assert.Equal(new[] { 40, 75, 50, 90, 70, 100, 30, 100, 80 }, sliders.Select(slider => slider.Value));
+            Assert.Equal(new[] { 40, 75, 50, 90, 70, 100, 53, 100, 80 }, sliders.Select(slider => slider.Value));
             Assert.Equal("100%", Find<Label>(page, "label_navi").Text);
             Assert.Equal("75%", Find<Label>(page, "label_int").Text);
             Assert.All(sliders, slider => Assert.True(slider.Enabled));
@@ -196,6 +196,10 @@ namespace TS_FMOD_V2_Config_Manager.Tests
             game.SelectedIndex = 1;
             Assert.Equal(25, Find<Guna2TrackBar>(page, "slider_master").Value);
             Assert.Equal("25%", Find<Label>(page, "label_master").Text);
+
+            File.WriteAllText(Path.Combine(root, "ETS2", "sound_levels.txt"), "{'Master': 0.5}");
+            Record.Exception(() => game.SelectedIndex = 0);
+            Assert.All(sliders, slider => Assert.False(slider.Enabled));
 
             game.SelectedIndex = -1;
             Assert.All(sliders, slider => Assert.False(slider.Enabled));
