@@ -138,6 +138,9 @@ namespace TS_FMOD_V2_Config_Manager.pages
             // That failure goes only to the console.
             txt_selectedFile.Text = filePath;
 
+            // The previous engine bank is unloaded first, so choosing the same file again loads it
+            // afresh.
+            engineBank.unload();
             result = fmod.loadBankFile(filePath, FMOD.Studio.LOAD_BANK_FLAGS.NORMAL, out engineBank);
             if (result != FMOD.RESULT.OK)
             {
@@ -148,7 +151,14 @@ namespace TS_FMOD_V2_Config_Manager.pages
 
         private void button_startEngine_Click(object sender, EventArgs e)
         {
-            engineBank.getEventList(out FMOD.Studio.EventDescription[] eventList);
+            // Before a bank is loaded, or after its load failed, there is no event list to play.
+            result = engineBank.getEventList(out FMOD.Studio.EventDescription[] eventList);
+            if (result != FMOD.RESULT.OK)
+            {
+                Console.WriteLine("FMOD Studio getEventList error: " + result.ToString());
+                return;
+            }
+
             // If every event is 9999 ms or longer, the minimum stays 9999 and no event is skipped
             // unless one is exactly 9999 ms.
             int lowestSoundLength = 9999;
@@ -163,6 +173,13 @@ namespace TS_FMOD_V2_Config_Manager.pages
                 {
                     lowestSoundLength = length;
                 }
+            }
+
+            // Instances from an earlier Start are stopped and released before they are replaced.
+            foreach (FMOD.Studio.EventInstance eventInstance in eventInstances)
+            {
+                eventInstance.stop(FMOD.Studio.STOP_MODE.ALLOWFADEOUT);
+                eventInstance.release();
             }
 
             // An empty event list gives a zero-length array, so the stop, kill and slider loops do

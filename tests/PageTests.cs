@@ -143,10 +143,18 @@ namespace TS_FMOD_V2_Config_Manager.Tests
         [Fact]
         public void StartEngineStartsEveryEventButTheShortestWithTheSliderValues()
         {
+            Find<Guna2Button>(new UC_EnginePreview(), "button_startEngine").PerformClick();
+            Assert.Contains("FMOD Studio getEventList error: ERR_INVALID_HANDLE", output.ToString());
+
             var page = EngineWithBank();
             Find<Guna2Button>(page, "button_startEngine").PerformClick();
             string[] started = { "volume = 1", "start", "play = 1", "rpm = 200", "load = 0", "brake = 0" };
-            Assert.Equal(started.Select(call => "FMOD: event:/low " + call).Concat(started.Select(call => "FMOD: event:/high " + call)), FmodLines());
+            var startedLines = started.Select(call => "FMOD: event:/low " + call).Concat(started.Select(call => "FMOD: event:/high " + call));
+            Assert.Equal(startedLines, FmodLines());
+
+            Find<Guna2Button>(page, "button_startEngine").PerformClick();
+            Assert.Equal(new[] { "low stop ALLOWFADEOUT", "low release", "high stop ALLOWFADEOUT", "high release" }
+                .Select(call => "FMOD: event:/" + call).Concat(startedLines), FmodLines());
         }
 
         [Fact]

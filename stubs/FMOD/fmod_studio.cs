@@ -108,6 +108,11 @@ namespace FMOD.Studio
             array = (EventDescription[])events?.Clone();
             return events == null ? RESULT.ERR_INVALID_HANDLE : RESULT.OK;
         }
+
+        public RESULT unload()
+        {
+            return events == null ? RESULT.ERR_INVALID_HANDLE : RESULT.OK;
+        }
     }
 
     public struct EventDescription
@@ -161,6 +166,11 @@ namespace FMOD.Studio
         public RESULT stop(STOP_MODE mode)
         {
             return Print("stop " + mode);
+        }
+
+        public RESULT release()
+        {
+            return Print("release");
         }
 
         private RESULT Print(string call)
