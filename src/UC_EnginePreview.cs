@@ -122,7 +122,7 @@ namespace TS_FMOD_V2_Config_Manager.pages
             
             using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
-               openFileDialog.Filter = "header files (*.h) | *.h"; 
+               openFileDialog.Filter = "bank files (*.bank)|*.bank";
                openFileDialog.ShowDialog();
                filePath = openFileDialog.FileName;
             }

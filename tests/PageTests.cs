@@ -27,6 +27,7 @@ namespace TS_FMOD_V2_Config_Manager.Tests
         private readonly Timer answerer = new Timer { Interval = 50 };
         private int boxesAnswered;
         private string fileToPick;
+        private string fileTypes;
 
         public PageTests()
         {
@@ -70,6 +71,7 @@ namespace TS_FMOD_V2_Config_Manager.Tests
                 }
                 else
                 {
+                    fileTypes = dialog.Controls.OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDownList).Text;
                     fileName.Text = fileToPick;
                 }
                 ((Button)dialog.AcceptButton).PerformClick();
@@ -132,6 +134,7 @@ namespace TS_FMOD_V2_Config_Manager.Tests
         {
             var page = EngineWithBank();
             Assert.Equal(fileToPick, Find<Guna2TextBox>(page, "txt_selectedFile").Text);
+            Assert.Contains("(*.bank)", fileTypes);
             Assert.Contains($"FMOD: loaded {fileToPick} (3 events)", output.ToString());
 
             string chosen = fileToPick;
