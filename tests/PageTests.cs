@@ -208,11 +208,12 @@ namespace TS_FMOD_V2_Config_Manager.Tests
             Assert.Equal(25, Find<Guna2TrackBar>(page, "slider_master").Value);
             Assert.Equal("25%", Find<Label>(page, "label_master").Text);
 
-            File.WriteAllText(Path.Combine(root, "ETS2", "sound_levels.txt"), "{'Master': 0.5}");
-            Record.Exception(() => game.SelectedIndex = 0);
+            game.SelectedIndex = -1;
             Assert.All(sliders, slider => Assert.False(slider.Enabled));
 
-            game.SelectedIndex = -1;
+            game.SelectedIndex = 1;
+            File.WriteAllText(Path.Combine(root, "ETS2", "sound_levels.txt"), "{'Master': 0.5}");
+            Record.Exception(() => game.SelectedIndex = 0);
             Assert.All(sliders, slider => Assert.False(slider.Enabled));
         }
 
