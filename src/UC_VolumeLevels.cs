@@ -66,8 +66,8 @@ namespace TS_FMOD_V2_Config_Manager.Pages
             // The config must hold both ETS2_LOCATION and ATS_LOCATION. GetProperty throws if
             // either one is missing, even when only one game is picked.
             var path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), @"ts-fmod-plugin-v2", @"config.json");
-            var read_path = File.ReadAllText(path);
-            using (JsonDocument document = JsonDocument.Parse(read_path))
+            var configJson = File.ReadAllText(path);
+            using (JsonDocument document = JsonDocument.Parse(configJson))
             {
                 JsonElement root = document.RootElement;
                 string ETS_f = root.GetProperty("ETS2_LOCATION").GetString();
@@ -85,10 +85,10 @@ namespace TS_FMOD_V2_Config_Manager.Pages
                 slider_int.Enabled = false;
                 slider_cabineng.Enabled = false;
 
-                string game = "";
+                string soundLevelsJson = "";
                 if (comboBox_game.Text == "Euro Truck Simulator 2")
                 {
-                    game = File.ReadAllText(ETS_f + "\\" + "sound_levels.txt");
+                    soundLevelsJson = File.ReadAllText(ETS_f + "\\" + "sound_levels.txt");
                     // The path is saved only after the read above succeeds. Every slider handler
                     // writes to this path, so it must point at the file that soundLevels came
                     // from.
@@ -96,7 +96,7 @@ namespace TS_FMOD_V2_Config_Manager.Pages
                 }
                 else if (comboBox_game.Text == "American Truck Simulator")
                 {
-                    game = File.ReadAllText(ATS_f + "\\" + "sound_levels.txt");
+                    soundLevelsJson = File.ReadAllText(ATS_f + "\\" + "sound_levels.txt");
                     soundFilePath = ATS_f + "\\" + "sound_levels.txt";
                 }
                 else
@@ -109,7 +109,7 @@ namespace TS_FMOD_V2_Config_Manager.Pages
 
                 // This must run before the slider values are set below. Setting a slider's Value
                 // raises its ValueChanged handler, which writes into soundLevels.
-                soundLevels = JObject.Parse(game);
+                soundLevels = JObject.Parse(soundLevelsJson);
 
                 // The file stores fractions and the sliders show whole percents. For example, 0.8
                 // in the file becomes 80 on the slider. Each is rounded to a whole percent,
