@@ -49,7 +49,7 @@ namespace TS_FMOD_V2_Config_Manager.pages
             slider_rpm = new Guna.UI2.WinForms.Guna2TrackBar();
             slider_load = new Guna.UI2.WinForms.Guna2TrackBar();
             slider_brake = new Guna.UI2.WinForms.Guna2TrackBar();
-            guna2Button1 = new Guna.UI2.WinForms.Guna2Button();
+            button_killSound = new Guna.UI2.WinForms.Guna2Button();
             guage_rpm = new Guna.UI2.WinForms.Guna2RadialGauge();
             label5 = new System.Windows.Forms.Label();
             SuspendLayout();
@@ -207,25 +207,25 @@ namespace TS_FMOD_V2_Config_Manager.pages
             slider_brake.Value = 0;
             slider_brake.Scroll += slider_brake_Scroll;
             // 
-            // guna2Button1
+            // button_killSound
             // 
-            guna2Button1.BackColor = System.Drawing.Color.FromArgb(47, 47, 47);
-            guna2Button1.BorderColor = System.Drawing.Color.FromArgb(23, 23, 23);
-            guna2Button1.CustomizableEdges = customizableEdges9;
-            guna2Button1.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
-            guna2Button1.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
-            guna2Button1.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
-            guna2Button1.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
-            guna2Button1.FillColor = System.Drawing.Color.FromArgb(75, 75, 75);
-            guna2Button1.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
-            guna2Button1.ForeColor = System.Drawing.Color.White;
-            guna2Button1.Location = new System.Drawing.Point(302, 352);
-            guna2Button1.Name = "guna2Button1";
-            guna2Button1.ShadowDecoration.CustomizableEdges = customizableEdges10;
-            guna2Button1.Size = new System.Drawing.Size(165, 50);
-            guna2Button1.TabIndex = 11;
-            guna2Button1.Text = "Kill Sound";
-            guna2Button1.Click += guna2Button1_Click;
+            button_killSound.BackColor = System.Drawing.Color.FromArgb(47, 47, 47);
+            button_killSound.BorderColor = System.Drawing.Color.FromArgb(23, 23, 23);
+            button_killSound.CustomizableEdges = customizableEdges9;
+            button_killSound.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            button_killSound.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            button_killSound.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            button_killSound.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            button_killSound.FillColor = System.Drawing.Color.FromArgb(75, 75, 75);
+            button_killSound.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
+            button_killSound.ForeColor = System.Drawing.Color.White;
+            button_killSound.Location = new System.Drawing.Point(302, 352);
+            button_killSound.Name = "button_killSound";
+            button_killSound.ShadowDecoration.CustomizableEdges = customizableEdges10;
+            button_killSound.Size = new System.Drawing.Size(165, 50);
+            button_killSound.TabIndex = 11;
+            button_killSound.Text = "Kill Sound";
+            button_killSound.Click += button_killSound_Click;
             // 
             // guage_rpm
             // 
@@ -260,7 +260,7 @@ namespace TS_FMOD_V2_Config_Manager.pages
             BackColor = System.Drawing.Color.FromArgb(33, 33, 33);
             Controls.Add(label5);
             Controls.Add(guage_rpm);
-            Controls.Add(guna2Button1);
+            Controls.Add(button_killSound);
             Controls.Add(slider_brake);
             Controls.Add(slider_load);
             Controls.Add(slider_rpm);
@@ -292,7 +292,7 @@ namespace TS_FMOD_V2_Config_Manager.pages
         private Guna.UI2.WinForms.Guna2TrackBar slider_rpm;
         private Guna.UI2.WinForms.Guna2TrackBar slider_load;
         private Guna.UI2.WinForms.Guna2TrackBar slider_brake;
-        private Guna.UI2.WinForms.Guna2Button guna2Button1;
+        private Guna.UI2.WinForms.Guna2Button button_killSound;
         private Guna.UI2.WinForms.Guna2RadialGauge guage_rpm;
         private System.Windows.Forms.Label label5;
     }

@@ -250,7 +250,7 @@ namespace TS_FMOD_V2_Config_Manager.pages
             }
         }
 
-        private void guna2Button1_Click(object sender, EventArgs e)
+        private void button_killSound_Click(object sender, EventArgs e)
         {
             foreach (FMOD.Studio.EventInstance eventInstance in eventInstances)
             {

@@ -178,7 +178,7 @@ namespace TS_FMOD_V2_Config_Manager.Tests
             var page = StartedEngine();
             Find<Guna2Button>(page, "button_stopEngine").PerformClick();
             Assert.Equal(new[] { "FMOD: event:/low play = 0", "FMOD: event:/high play = 0" }, FmodLines());
-            Find<Guna2Button>(page, "guna2Button1").PerformClick();
+            Find<Guna2Button>(page, "button_killSound").PerformClick();
             Assert.Equal(new[] { "FMOD: event:/low stop ALLOWFADEOUT", "FMOD: event:/high stop ALLOWFADEOUT" }, FmodLines());
         }
 
